@@ -91,14 +91,14 @@ namespace Duct_CS
             double A, B, C;
             double hw = h / w;
             double rw = r / w;
-            // r/w below 0.5 or at 3.0 and above matches no band and keeps k = 0, so the 0.5 to
-            // 0.75 curve is used for it.
+            // r/w below 0.5 matches no band and keeps k = 0, so the 0.5 to 0.75 curve is used for
+            // it. The 2.0 to 3.0 curve reaches on to the r/w of 4 that Cal_KakuELB accepts.
             int k = 0;
             if (rw >= 0.5 && rw < 0.75) k = 0;
             if (rw >= 0.75 && rw < 1.0) k = 1;
             if (rw >= 1.0 && rw < 1.5) k = 2;
             if (rw >= 1.5 && rw < 2.0) k = 3;
-            if (rw >= 2.0 && rw < 3.0) k = 4;
+            if (rw >= 2.0 && rw <= 4.0) k = 4;
 
             switch (k)
             {

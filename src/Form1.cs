@@ -439,7 +439,7 @@ namespace Duct_CS {
 			textBox_OutSizeH.Enabled = false;
 			textBox_OutQty.Enabled = false;     //出口風量
 
-			// The damper angle starts at 0, the open end of the 0–75 range checked in
+			// The damper angle starts at 0, the open end of the 0–40 range checked in
 			// Cal_KakuDamper.
 			textBox_SizeR2.Text = "0";
 		}
@@ -1235,7 +1235,7 @@ namespace Duct_CS {
 			//風速
 			double velo = f_Duct.GetVelo( w, h, qty );
 
-			if (deg >= 0 && deg <= 75) {
+			if (deg >= 0 && deg <= 40) {
 				loss = f_Duct.Get_KakuDamper( deg ) * f_Duct.GetPV( velo );
 			} else {
 				MessageBox.Show( "入力した角度が不適当です。（40°以下）", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -1311,10 +1311,10 @@ namespace Duct_CS {
 				}
 			}
 			if (h == 0) {
-				// For round ducts, the ratio is inlet over outlet, so it is 1 or more. The
-				// accepted range is 1 to 10, not the 0.1–0.6 used for rectangular ducts.
-				srd = Math.Pow( w, 2 ) / Math.Pow( w2, 2 );
-				if (srd >= 1 && srd <= 10.0) {
+				// For round ducts, the ratio is also outlet over inlet, from the square of the
+				// diameters. The accepted range is 0.1 to 10, not the 0.1–0.6 used for rectangular ducts.
+				srd = Math.Pow( w2, 2 ) / Math.Pow( w, 2 );
+				if (srd >= 0.1 && srd <= 10.0) {
 					loss = f_Duct.Get_KyuSyukusyo( srd ) * f_Duct.GetPV( velo2 );
 				} else {
 					MessageBox.Show( "入口/出口の風速比率が不適当です。(0.1以上又は 10.0以下)。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -1548,14 +1548,14 @@ namespace Duct_CS {
 			double velo = f_Duct.GetVelo( w, h, qty );
 
 			if (h == 0) {
-				// For round ducts, the opening ratio is a diameter ratio, not an area ratio.
-				Ar = w2 / w;
+				// For round ducts, the opening ratio is the area ratio, the square of the diameter ratio.
+				Ar = Math.Pow( w2, 2 ) / Math.Pow( w, 2 );
 			} else {
 				Ar = ( w2 * h2 ) / ( w * h );
 			}
 
-			// The ratio is accepted from 0.2 to 8.
-			if (Ar >= 0.2 && Ar <= 8) {
+			// The ratio is accepted from 0.2 to 0.8.
+			if (Ar >= 0.2 && Ar <= 0.8) {
 				loss = f_Duct.Get_Orifice( Ar ) * f_Duct.GetPV( velo );
 			} else {
 				MessageBox.Show( "オリフィスの開口率(0.2～0.8)として下さい。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning );
