@@ -1973,6 +1973,8 @@ namespace Duct_CS {
 
 					//グリッドのデータ再表示
 					ShowData();
+					// ShowData adds a row as for a new entry; after a deletion that row stays empty.
+					dataGridView1.Rows.RemoveAt( ListData.Count );
 
 				}
 			}
