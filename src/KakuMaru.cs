@@ -14,11 +14,6 @@ namespace Duct_CS {
 			double.TryParse( textBox_SizeW.Text, out double w );
 			double.TryParse( textBox_SizeH.Text, out double h );
 
-			if (w <= 0 || h <= 0) {
-				MessageBox.Show( "必要な項目を入力して下さい。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning );
-				return;
-			}
-
 			textBox_SizeD.Text = string.Format( "{0:0}", f_Duct.KakuMaruTrans( w, h ) );
 		}
 	}

@@ -132,17 +132,13 @@ namespace Duct_CS.Tests {
 
 				ui.Duct( "2000", "400", "200" );
 				ui.Calculate( 0, "textBox_Leng", "10" );
-				Find<ComboBox>( ui, "comboBox_Kind" ).SelectedIndex = 4;
+				Ui.Find<ComboBox>( ui.Form, "comboBox_Kind" ).SelectedIndex = 4;
 				ui.Type( "textBox_OutQty", "800" );
 				ui.Type( "textBox_OutSizeW", "250" );
 				ui.Type( "textBox_OutSizeH", "200" );
 				Ui.Raise( Ui.Find<TextBox>( ui.Form, "textBox_OutSizeH" ), "OnKeyPress", Enter );
 				Assert.Equal( 2, ui.Form.ListData.Count );
 			}
-		}
-
-		private static T Find<T>( Ui ui, string name ) where T : Control {
-			return Ui.Find<T>( ui.Form, name );
 		}
 	}
 }
