@@ -1027,7 +1027,7 @@ namespace Duct_CS {
 			textBox_Velo.Text = string.Format( "{0:0.00}", velo );
 
 			//抵抗線図から1mあたり水頭損失を算定する場合は、丸ダクト径に換算する
-			double bestSize = f_Duct.GetBestSize( qty );
+			double bestSize = ( h > 0 ) ? f_Duct.KakuMaruTrans( w, h ) : w;
 
 			// A velocity of 0 means airflow or size is missing. The warning is shown and 0 is
 			// returned through loss.
@@ -1195,7 +1195,7 @@ namespace Duct_CS {
 			double velo1 = f_Duct.GetVelo( w1, h1, qty1 );
 
 			//分岐入口風速
-			double velo2 = f_Duct.GetVelo( w2, h2, qty1 );
+			double velo2 = f_Duct.GetVelo( w2, h2, qty2 );
 
 			//取入口から主ダクト＆分岐口の風速の比
 			double velRuD = velo1 / velo2;

@@ -36,6 +36,16 @@ namespace Duct_CS.Tests {
 		}
 
 		[Fact]
+		public void RectangularMergeTakesTheBranchAirflow() {
+			using (Ui ui = new Ui()) {
+				ui.Duct( "2000", "400", "200" );
+				ui.Calculate( 6, "textBox_OutQty", "800", "textBox_OutSizeW", "250", "textBox_OutSizeH", "200" );
+				Assert.Empty( ui.Messages );
+				Assert.Equal( new[] { "6.94/4.44", "1.31" }, new[] { ui.Cell( 0, 6 ), ui.Cell( 0, 7 ) } );
+			}
+		}
+
+		[Fact]
 		public void RectangularDamperRefusesAbove40Degrees() {
 			using (Ui ui = new Ui()) {
 				ui.Duct( "2000", "400", "200" );

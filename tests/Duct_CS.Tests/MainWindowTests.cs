@@ -49,6 +49,11 @@ namespace Duct_CS.Tests {
 				ui.Calculate( 0 );
 				Assert.Equal( "長さを入力して下さい。", ui.Messages.Single() );
 				Assert.Equal( 2, ui.Form.ListData.Count );
+
+				// A duct other than the suggested size takes its own round equivalent, 305 for 400 × 200.
+				ui.Duct( "2000", "400", "200" );
+				ui.Calculate( 0, "textBox_Leng", "10" );
+				Assert.Equal( "1.96", ui.Cell( 2, 7 ) );
 			}
 		}
 
