@@ -435,13 +435,13 @@ namespace Duct_CS
             }
 
             // The loop stops at the first height whose equivalent exceeds aaa, so the step before
-            // it is returned. If w2 is 0, KakuMaruTrans stays 0 and the loop never ends when aaa
-            // is 0 or more.
+            // it is returned. If w2 is 0, KakuMaruTrans stays 0, so the loop stops at once and 0
+            // is returned.
             do
             {
                 result += 50;
                 bbb = KakuMaruTrans(w2, result);
-            } while (bbb <= aaa);
+            } while (bbb <= aaa && bbb > 0);
 
             return result - 50;
         }

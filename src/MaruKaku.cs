@@ -14,7 +14,7 @@ namespace Duct_CS {
 			double.TryParse( textBox_SizeD.Text, out double d );
 			double.TryParse( textBox_SizeW.Text, out double w );
 
-			// Get_EqvSize never returns when the width is 0, so an empty width stops here.
+			// An empty or zero size gets the warning instead of a height of 0.
 			if (d <= 0 || w <= 0) {
 				MessageBox.Show( "必要な項目を入力して下さい。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning );
 				return;
