@@ -541,8 +541,7 @@ namespace Duct_CS
 			// 
 			// helpProvider1
 			// 
-			this.helpProvider1.HelpNamespace = "C:\\Users\\devuser\\Documents\\Visual Studio 2019\\Projects\\CS_Program\\Duct_CS\\Help\\Duc" +
-    "t.chm";
+			this.helpProvider1.HelpNamespace = "Help\\Duct.chm";
 			// 
 			// label17
 			// 
