@@ -1669,6 +1669,7 @@ namespace Duct_CS {
 			//3.0超えたらはじく
 			if (velo >= 3.0) {
 				MessageBox.Show( "エアフィルターなど、風速 3.0m/s 以下になる様にダクトの面積を増やしてください。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning );
+				frm_e.Dispose();
 				return 0;
 			}
 
@@ -1678,6 +1679,7 @@ namespace Duct_CS {
 
 			double loss = frm_e.f_loss;
 			f_Duct.name = frm_e.f_name;
+			frm_e.Dispose();
 			f_Duct.velo = velo;
 			f_Duct.velo2 = 0;
 

@@ -224,8 +224,7 @@ namespace Duct_CS
 				Title = "保存するファイル名",
 				Filter = "htmlファイル(*html)|*.html|htmlファイル(*.html)|*.html"
 			};
-			OutCrt outCrt = new OutCrt();
-			string text = outCrt.Get_WorkingDir() + "\\Duct_CS.html";
+			string text = this.Get_WorkingDir() + "\\Duct_CS.html";
 			bool flag = saveFileDialog.ShowDialog() == DialogResult.OK;
 			if (flag)
 			{
