@@ -16,35 +16,33 @@ namespace Duct_CS
 		/// </summary>
 		public void DataFileSave(int nRow, string PjName, string ByName)
 		{
-			double num = 0.0;
-			string text = this.Get_WorkingDir() + "\\Duct_CS.html";
+			double subTotal = 0.0;
+			string reportPath = this.Get_WorkingDir() + "\\Duct_CS.html";
 			StreamWriter streamWriter = null;
 			try
 			{
 				// Opened in append mode with shift_jis, matching the charset declared in
 				// Write_HeadTop.
-				streamWriter = new StreamWriter(text, true, Encoding.GetEncoding("shift_jis"));
-				string text2 = this.Write_HeadTop(PjName, ByName);
-				int num2 = this.ArrData.Count<Calcu>();
+				streamWriter = new StreamWriter(reportPath, true, Encoding.GetEncoding("shift_jis"));
+				string html = this.Write_HeadTop(PjName, ByName);
+				int count = this.ArrData.Count;
 				// The section title comes from the first row of the block. Example: Count 10, nRow
 				// 3 gives rows 7, 8 and 9.
-				string section = this.ArrData.ElementAt(num2 - nRow).section;
-				string name = this.ArrData.ElementAt(num2 - nRow).name;
-				text2 += this.Write_Title(section);
-				for (int i = num2 - nRow; i < num2; i++)
+				string section = this.ArrData.ElementAt(count - nRow).section;
+				html += this.Write_Title(section);
+				for (int i = count - nRow; i < count; i++)
 				{
 					Calcu calcu = this.ArrData.ElementAt(i);
 					// Sum of pt over the block, printed as the subtotal.
-					num += calcu.pt;
-					text2 += this.Write_CalcuData(calcu);
+					subTotal += calcu.pt;
+					html += this.Write_CalcuData(calcu);
 				}
-				text2 += this.Write_SubTotal(num);
-				streamWriter.Write(text2);
+				html += this.Write_SubTotal(subTotal);
+				streamWriter.Write(html);
 			}
 			finally
 			{
-				bool flag = streamWriter != null;
-				if (flag)
+				if (streamWriter != null)
 				{
 					streamWriter.Close();
 				}
@@ -53,14 +51,14 @@ namespace Duct_CS
 
 		public void Outprint()
 		{
-			string text = this.Get_WorkingDir() + "\\Duct_CS.html";
+			string reportPath = this.Get_WorkingDir() + "\\Duct_CS.html";
 			StreamReader streamReader = null;
 			try
 			{
 				// Opened only so that a missing report raises FileNotFoundException and shows a
 				// message instead of a blank page; it is closed again in finally.
-				streamReader = File.OpenText(text);
-				Uri uri = new Uri(text);
+				streamReader = File.OpenText(reportPath);
+				Uri uri = new Uri(reportPath);
 				this.webBrowser1.Url = uri;
 				this.webBrowser1.Width = 1000;
 				this.webBrowser1.Height = 600;
@@ -71,8 +69,7 @@ namespace Duct_CS
 			}
 			finally
 			{
-				bool flag = streamReader != null;
-				if (flag)
+				if (streamReader != null)
 				{
 					streamReader.Close();
 				}
@@ -91,115 +88,94 @@ namespace Duct_CS
 
 		private string Write_CalcuData(Calcu ld)
 		{
-			string text;
+			string fitting;
 			DuctComboData ductComboData = new DuctComboData();
 			ductComboData.Set_Item();
 			// Type 23 prints the row's own name instead of a fixed fitting name from f_items.
 			if (ld.type == 23)
 			{
-				text = ld.name;
+				fitting = ld.name;
 			}
 			else
 			{
-				text = ductComboData.f_items[ld.type];
+				fitting = ductComboData.f_items[ld.type];
 			}
-			string text2 = string.Format("<tr bgColor=\"#FFFFFF\"><td width=\"300\">{0:0}</td>\n", text);
-			string text3 = string.Format("{0}", ld.qty);
-			string text4 = string.Format("{0}", ld.qty2);
+			string html = string.Format("<tr bgColor=\"#FFFFFF\"><td width=\"300\">{0:0}</td>\n", fitting);
+			string qty = string.Format("{0}", ld.qty);
+			string qty2 = string.Format("{0}", ld.qty2);
 			// A second flow is shown as "qty/qty2", for example "1200/800".
-			bool flag = ld.qty2 > 0.0;
-			if (flag)
+			if (ld.qty2 > 0.0)
 			{
-				text3 = text3 + "/" + text4;
+				qty = qty + "/" + qty2;
 			}
 			// Type 24 has no flow, width or height, so those cells show "--".
-			bool flag2 = ld.type == 24;
-			if (flag2)
+			if (ld.type == 24)
 			{
-				text3 = "--";
+				qty = "--";
 			}
-			string text5 = text2;
-			text2 = text5 + string.Format("<td width=\"110\" align=\"center\">{0:0}</td>\n", text3);
-			string text6 = string.Format("{0:0}", ld.width);
-			string text7 = string.Format("{0:0}", ld.width2);
-			bool flag3 = ld.width2 > 0.0;
-			if (flag3)
+			html += string.Format("<td width=\"110\" align=\"center\">{0:0}</td>\n", qty);
+			string width = string.Format("{0:0}", ld.width);
+			string width2 = string.Format("{0:0}", ld.width2);
+			if (ld.width2 > 0.0)
 			{
-				text6 = text6 + "/" + text7;
+				width = width + "/" + width2;
 			}
-			bool flag4 = ld.type == 24;
-			if (flag4)
+			if (ld.type == 24)
 			{
-				text6 = "--";
+				width = "--";
 			}
-			text5 = text2;
-			text2 = text5 + string.Format("<td width=\"110\" align=\"center\">{0:0}</td>\n", text6);
-			string text8 = string.Format("{0:0}", ld.height);
-			bool flag5 = ld.height == 0.0 || ld.type == 24;
-			if (flag5)
+			html += string.Format("<td width=\"110\" align=\"center\">{0:0}</td>\n", width);
+			string height = string.Format("{0:0}", ld.height);
+			if (ld.height == 0.0 || ld.type == 24)
 			{
-				text8 = "--";
+				height = "--";
 			}
-			string text9 = string.Format("{0:0}", ld.height2);
-			bool flag6 = ld.height2 > 0.0;
-			if (flag6)
+			string height2;
+			if (ld.height2 > 0.0)
 			{
-				text9 = string.Format("{0:0}", ld.height2);
+				height2 = string.Format("{0:0}", ld.height2);
 			}
 			else
 			{
-				text9 = "--";
+				height2 = "--";
 			}
 			// Heights are paired only when a second width exists and differs. Example: width 400,
 			// width2 300, height 200, height2 0 gives "200/--".
-			bool flag7 = ld.width2 > 0.0 && ld.width != ld.width2;
-			if (flag7)
+			if (ld.width2 > 0.0 && ld.width != ld.width2)
 			{
-				text8 = text8 + "/" + text9;
+				height = height + "/" + height2;
 			}
-			text5 = text2;
-			text2 = text5 + string.Format("<td width=\"110\" align=\"center\">{0:0}</td>\n", text8);
-			double num = ld.length;
-			string text11;
-			bool flag8 = num > 0.0;
-			if (flag8)
+			html += string.Format("<td width=\"110\" align=\"center\">{0:0}</td>\n", height);
+			string length;
+			if (ld.length > 0.0)
 			{
-				string text10 = "{0:0.0}";
-				object obj = num;
-				text11 = string.Format(text10, obj);
+				length = string.Format("{0:0.0}", ld.length);
 			}
 			else
 			{
-				text11 = "--";
+				length = "--";
 			}
-			text5 = text2;
-			text2 = text5 + string.Format("<td width=\"100\" align=\"center\">{0:0.0}</td>\n", text11);
-			double velo = ld.velo;
+			html += string.Format("<td width=\"100\" align=\"center\">{0:0.0}</td>\n", length);
+			string velo;
 			// Velocity shows "--" when there is no flow.
-			bool flag9 = ld.qty > 0.0;
-			if (flag9)
+			if (ld.qty > 0.0)
 			{
-				string text10 = "{0:0.00}";
-				object obj = velo;
-				text11 = string.Format(text10, obj);
+				velo = string.Format("{0:0.00}", ld.velo);
 			}
 			else
 			{
-				text11 = "--";
+				velo = "--";
 			}
-			text5 = text2;
-			text2 = text5 + string.Format("<td width=\"100\" align=\"center\">{0:0.00}</td>\n", text11);
-			double pt = ld.pt;
-			text5 = text2;
-			return text5 + string.Format("<td width=\"100\" align=\"center\">{0:0.00}</td>\n", pt);
+			html += string.Format("<td width=\"100\" align=\"center\">{0:0.00}</td>\n", velo);
+			return html + string.Format("<td width=\"100\" align=\"center\">{0:0.00}</td>\n", ld.pt);
 		}
 
-		public string Write_SubTotal(double spp)
+		public string Write_SubTotal(double subTotal)
 		{
 			// Closes the fitting table and ends the document that Write_HeadTop opened.
-			string text = "</table>\n<table width=\"880\" border=\"1\">";
-			string str = string.Format("<tr bgcolor=\"#FFFFFF\" align=\"right\"><td>Sub Total ----- {0:0.00} mmAq</td></tr>\n", spp);
-			return text + str + "</table>\n</Body>\n</Html>\n\n\n\n";
+			return "</table>\n<table width=\"880\" border=\"1\">"
+				+ string.Format("<tr bgcolor=\"#FFFFFF\" align=\"right\"><td>Sub Total ----- {0:0.00} mmAq</td></tr>\n", subTotal)
+				+ "</table>\n</Body>\n</Html>\n\n\n\n";
 		}
 
 		private void 印刷PToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -224,17 +200,15 @@ namespace Duct_CS
 				Title = "保存するファイル名",
 				Filter = "htmlファイル(*html)|*.html|htmlファイル(*.html)|*.html"
 			};
-			string text = this.Get_WorkingDir() + "\\Duct_CS.html";
-			bool flag = saveFileDialog.ShowDialog() == DialogResult.OK;
-			if (flag)
+			string reportPath = this.Get_WorkingDir() + "\\Duct_CS.html";
+			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				string fileName = saveFileDialog.FileName;
-				bool flag2 = File.Exists(text) && !File.Exists(fileName);
-				if (flag2)
+				if (File.Exists(reportPath) && !File.Exists(fileName))
 				{
 					// The working file is moved, not copied, so the next DataFileSave starts a new
 					// file.
-					File.Move(text, fileName);
+					File.Move(reportPath, fileName);
 				}
 				else
 				{
@@ -245,7 +219,7 @@ namespace Duct_CS
 			else
 			{
 				// Cancelling the dialog discards the accumulated report.
-				File.Delete(text);
+				File.Delete(reportPath);
 			}
 		}
 
