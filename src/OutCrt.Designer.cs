@@ -4,8 +4,7 @@ namespace Duct_CS
 	{
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -40,18 +39,17 @@ namespace Duct_CS
 			this.webBrowser1.Name = "webBrowser1";
 			this.webBrowser1.Size = new global::System.Drawing.Size(925, 391);
 			this.webBrowser1.TabIndex = 0;
-			global::System.Windows.Forms.ToolStripItem[] array = new global::System.Windows.Forms.ToolStripItem[]
+			this.menuStrip1.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[]
 			{
 				this.ファイルFToolStripMenuItem1,
 				this.ヘルプHToolStripMenuItem1
-			};
-			this.menuStrip1.Items.AddRange(array);
+			});
 			this.menuStrip1.Location = new global::System.Drawing.Point(0, 0);
 			this.menuStrip1.Name = "menuStrip1";
 			this.menuStrip1.Size = new global::System.Drawing.Size(925, 24);
 			this.menuStrip1.TabIndex = 1;
 			this.menuStrip1.Text = "menuStrip1";
-			array = new global::System.Windows.Forms.ToolStripItem[]
+			this.ファイルFToolStripMenuItem1.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[]
 			{
 				this.toolStripSeparator3,
 				this.名前を付けて保存AToolStripMenuItem,
@@ -60,8 +58,7 @@ namespace Duct_CS
 				this.印刷プレビューVToolStripMenuItem1,
 				this.toolStripSeparator6,
 				this.終了XToolStripMenuItem1
-			};
-			this.ファイルFToolStripMenuItem1.DropDownItems.AddRange(array);
+			});
 			this.ファイルFToolStripMenuItem1.Name = "ファイルFToolStripMenuItem1";
 			this.ファイルFToolStripMenuItem1.Size = new global::System.Drawing.Size(67, 20);
 			this.ファイルFToolStripMenuItem1.Text = "ファイル(&F)";
@@ -91,15 +88,14 @@ namespace Duct_CS
 			this.終了XToolStripMenuItem1.Size = new global::System.Drawing.Size(177, 22);
 			this.終了XToolStripMenuItem1.Text = "終了(&X)";
 			this.終了XToolStripMenuItem1.Click += new global::System.EventHandler(this.終了XToolStripMenuItem1_Click);
-			array = new global::System.Windows.Forms.ToolStripItem[]
+			this.ヘルプHToolStripMenuItem1.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[]
 			{
 				this.内容CToolStripMenuItem1,
 				this.インデックスIToolStripMenuItem1,
 				this.検索SToolStripMenuItem1,
 				this.toolStripSeparator9,
 				this.バージョン情報AToolStripMenuItem1
-			};
-			this.ヘルプHToolStripMenuItem1.DropDownItems.AddRange(array);
+			});
 			this.ヘルプHToolStripMenuItem1.Name = "ヘルプHToolStripMenuItem1";
 			this.ヘルプHToolStripMenuItem1.Size = new global::System.Drawing.Size(65, 20);
 			this.ヘルプHToolStripMenuItem1.Text = "ヘルプ(&H)";

@@ -15,9 +15,9 @@ namespace Duct_CS
 		{
 			// Documents\Duct_CS holds the working report; CreateDirectory does nothing if the
 			// folder already exists.
-			string text = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Duct_CS";
-			System.IO.Directory.CreateDirectory(text);
-			return text;
+			string workingDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Duct_CS";
+			System.IO.Directory.CreateDirectory(workingDir);
+			return workingDir;
 		}
 
 		/// <summary>

@@ -19,8 +19,7 @@ namespace Duct_CS.Properties
 		{
 			get
 			{
-				bool flag = object.ReferenceEquals(Resources.resourceMan, null);
-				if (flag)
+				if (object.ReferenceEquals(Resources.resourceMan, null))
 				{
 					Resources.resourceMan = new ResourceManager("Duct_CS.Properties.Resources", typeof(global::Duct_CS.Properties.Resources).Assembly);
 				}
