@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
@@ -37,7 +36,7 @@ namespace Duct_CS {
 			comboBox_Kind.SelectedIndex = 0;
 
 			// 直線ダクトコンボ初期設定
-			pictureBox1.Image = ( Image )Properties.Resources.Straight;
+			pictureBox1.Image = Properties.Resources.Straight;
 		}
 
 		#region 初期表示
@@ -296,7 +295,7 @@ namespace Duct_CS {
 				textBox_qty.Text = string.Format( "{0:0.000}", textBox_qty.Text );
 			}
 
-			pictureBox1.Image = ( Image )Properties.Resources.Straight;
+			pictureBox1.Image = Properties.Resources.Straight;
 			textBox_Leng.Enabled = true;		//距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
 			textBox_SizeR2.Enabled = false;     //角度 自由面積比
@@ -316,7 +315,7 @@ namespace Duct_CS {
 			// fitting handler follows the same pattern, except the straight duct, which assigns
 			// without disposing.
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.kaku_ELB1;
+			pictureBox1.Image = Properties.Resources.kaku_ELB1;
 
 			// The elbow radius defaults to the duct width, which gives r/w = 1. That is inside the
 			// range Cal_KakuELB accepts.
@@ -338,7 +337,7 @@ namespace Duct_CS {
 				return;
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Kaku_ELB_G;
+			pictureBox1.Image = Properties.Resources.Kaku_ELB_G;
 
 			textBox_SizeR.Text = string.Format( "{0:0}", f_Duct.width );
 
@@ -358,7 +357,7 @@ namespace Duct_CS {
 				return;
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.EKaku_ELB_G;
+			pictureBox1.Image = Properties.Resources.EKaku_ELB_G;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -376,7 +375,7 @@ namespace Duct_CS {
 				return;
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.KakuTee_B;
+			pictureBox1.Image = Properties.Resources.KakuTee_B;
 
 			textBox_Leng.Enabled = false;     //距離
 			textBox_SizeR.Enabled = false;    //角度 R or Θ
@@ -394,7 +393,7 @@ namespace Duct_CS {
 				return;
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.KakuTee;
+			pictureBox1.Image = Properties.Resources.KakuTee;
 
 			textBox_Leng.Enabled = false;     //距離
 			textBox_SizeR.Enabled = false;    //角度 R or Θ
@@ -412,7 +411,7 @@ namespace Duct_CS {
 				return;
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.KakuMarge;
+			pictureBox1.Image = Properties.Resources.KakuMarge;
 
 			textBox_Leng.Enabled = false;     //距離
 			textBox_SizeR.Enabled = false;    //角度 R or Θ
@@ -430,7 +429,7 @@ namespace Duct_CS {
 				return;
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Damper;
+			pictureBox1.Image = Properties.Resources.Damper;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -447,7 +446,7 @@ namespace Duct_CS {
 		//$KyuKakudai
 		private void SetReadWrite_KyuKakudai() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.KyuKakudai;
+			pictureBox1.Image = Properties.Resources.KyuKakudai;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -466,7 +465,7 @@ namespace Duct_CS {
 		//$Kyuusyukusyo
 		private void SetReadWrite_Kyuusyukusyo() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.KyuSyukusyo;
+			pictureBox1.Image = Properties.Resources.KyuSyukusyo;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -485,7 +484,7 @@ namespace Duct_CS {
 		//$ZenKakudai
 		private void SetReadWrite_ZenKakudai() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.ZenKakudai;
+			pictureBox1.Image = Properties.Resources.ZenKakudai;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -502,7 +501,7 @@ namespace Duct_CS {
 		//$ZenSyukusyo
 		private void SetReadWrite_ZenSyukusyo() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.ZenSyukusyo;
+			pictureBox1.Image = Properties.Resources.ZenSyukusyo;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -521,7 +520,7 @@ namespace Duct_CS {
 			//角ダクト時
 			if (f_Duct.height != 0) {
 				pictureBox1.Image.Dispose();
-				pictureBox1.Image = ( Image )Properties.Resources.Henkei;
+				pictureBox1.Image = Properties.Resources.Henkei;
 
 				textBox_Leng.Enabled = false;       //距離
 				textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -535,7 +534,7 @@ namespace Duct_CS {
 
 			} else {    //丸ダクト時
 				pictureBox1.Image.Dispose();
-				pictureBox1.Image = ( Image )Properties.Resources.Henkei;
+				pictureBox1.Image = Properties.Resources.Henkei;
 
 				textBox_Leng.Enabled = false;       //距離
 				textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -558,7 +557,7 @@ namespace Duct_CS {
 			}
 
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Maru_ELB;
+			pictureBox1.Image = Properties.Resources.Maru_ELB;
 
 			// The round elbow also defaults r to the diameter, giving r/w = 1, inside the 0.75–2.0
 			// range checked in Cal_MaruELB.
@@ -579,7 +578,7 @@ namespace Duct_CS {
 				MessageBox.Show("丸ダクトに変換して下さい。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.MaruTee_B;
+			pictureBox1.Image = Properties.Resources.MaruTee_B;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -596,7 +595,7 @@ namespace Duct_CS {
 				MessageBox.Show("丸ダクトに変換して下さい。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.MaruTee_S;
+			pictureBox1.Image = Properties.Resources.MaruTee_S;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -614,7 +613,7 @@ namespace Duct_CS {
 				return;
 			}
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Damper2;
+			pictureBox1.Image = Properties.Resources.Damper2;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ 
@@ -632,7 +631,7 @@ namespace Duct_CS {
 		//$オリフィス
 		private void SetReadWrite_Orifice() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Orifice;
+			pictureBox1.Image = Properties.Resources.Orifice;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -652,7 +651,7 @@ namespace Duct_CS {
 		//$給気グリル
 		private void SetReadWrite_Punchinng_SA() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Panching;
+			pictureBox1.Image = Properties.Resources.Panching;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -666,7 +665,7 @@ namespace Duct_CS {
 		//$排気グリル
 		private void SetReadWrite_Punchinng_RA() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Panching;
+			pictureBox1.Image = Properties.Resources.Panching;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -680,7 +679,7 @@ namespace Duct_CS {
 		//$フード
 		private void SetReadWrite_Hood() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Hood;
+			pictureBox1.Image = Properties.Resources.Hood;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -694,7 +693,7 @@ namespace Duct_CS {
 		//$ルーバー
 		private void SetReadWrite_Louver() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Louver;
+			pictureBox1.Image = Properties.Resources.Louver;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -708,7 +707,7 @@ namespace Duct_CS {
 		//$プレナム
 		private void SetReadWrite_Plenum() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Plenum;
+			pictureBox1.Image = Properties.Resources.Plenum;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -722,7 +721,7 @@ namespace Duct_CS {
 		//$その他
 		private void SetReadWrite_Others() {
 			pictureBox1.Image.Dispose();
-			pictureBox1.Image = ( Image )Properties.Resources.Others;
+			pictureBox1.Image = Properties.Resources.Others;
 
 			textBox_Leng.Enabled = false;       //距離
 			textBox_SizeR.Enabled = false;      //角度 R or Θ
@@ -1342,7 +1341,7 @@ namespace Duct_CS {
 					// The gradual expansion loss is proportional to the square of the velocity
 					// drop. For example, velo1 = 8 and velo2 = 5 gives (8−5)² = 9 before the
 					// coefficients are applied.
-					loss = f_Duct.Get_ZenKakudai( sh ) * 1.20479 * 1 / 19.6 * Math.Pow( velo1 - velo2, 2 );
+					loss = f_Duct.Get_ZenKakudai( sh ) * Calcu.PSY_DN / 19.6 * Math.Pow( velo1 - velo2, 2 );
 				} else {
 					MessageBox.Show( "拡大角度は5～40°として下さい。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning );
 					return 0;
@@ -1351,7 +1350,7 @@ namespace Duct_CS {
 
 			if (h == 0) {
 				if (sh >= 5 && sh <= 40) {
-					loss = f_Duct.Get_ZenKakudai( sh ) * 1.20479 * 1 / 19.6 * Math.Pow( velo1 - velo2, 2 );
+					loss = f_Duct.Get_ZenKakudai( sh ) * Calcu.PSY_DN / 19.6 * Math.Pow( velo1 - velo2, 2 );
 				} else {
 					MessageBox.Show( "拡大角度は5～40°として下さい。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning );
 					return 0;
@@ -1729,7 +1728,7 @@ namespace Duct_CS {
 
 			//リSと等しい
 			arIndex = ListData.Count();
-			Calcu clcr = new Calcu();
+			Calcu clcr;
 
 			DuctComboData f_items = new DuctComboData();
 			f_items.Set_Item();
@@ -1961,10 +1960,10 @@ namespace Duct_CS {
 			// Only rows that hold list data can be deleted. The empty new-row at the bottom has an
 			// index of Count or more.
 			int rn = dataGridView1.CurrentCell.RowIndex;
-			var xx = ListData.Count();
+			int cnt = ListData.Count();
 
 			//データが綴って確認の問い合わせ
-			if (rn < xx) {
+			if (rn < cnt) {
 				//削除問い合わせメッセージ
 				if (MessageBox.Show( "マウスで指定した行を削除します !", "削除", MessageBoxButtons.OKCancel ) == DialogResult.OK) {
 					//Rowが一つ減る
@@ -2005,7 +2004,7 @@ namespace Duct_CS {
 					// Every exported row is given the current section name, overwriting the name
 					// recorded when it was calculated. The objects are the same instances as in
 					// ListData.
-					clcr.section = f_Duct.section; ;
+					clcr.section = f_Duct.section;
 
 					frm_o.ArrData.Add( clcr );
 				}
