@@ -420,28 +420,28 @@ namespace Duct_CS
         public double Get_EqvSize(double w, double h, double w2)
         {
 
-            double aaa, bbb;
+            double eqvDia, trialDia;
             double result = 0;
 
             if (h > 0)
             {
                 //角ダクト縦横サイズが入力されていたら丸に変換して比較する。
-                aaa = KakuMaruTrans(w, h);
+                eqvDia = KakuMaruTrans(w, h);
             }
             else
             {
                 //丸ダクトはそのまま
-                aaa = w;
+                eqvDia = w;
             }
 
-            // The loop stops at the first height whose equivalent exceeds aaa, so the step before
+            // The loop stops at the first height whose equivalent exceeds eqvDia, so the step before
             // it is returned. If w2 is 0, KakuMaruTrans stays 0, so the loop stops at once and 0
             // is returned.
             do
             {
                 result += 50;
-                bbb = KakuMaruTrans(w2, result);
-            } while (bbb <= aaa && bbb > 0);
+                trialDia = KakuMaruTrans(w2, result);
+            } while (trialDia <= eqvDia && trialDia > 0);
 
             return result - 50;
         }
@@ -487,21 +487,21 @@ namespace Duct_CS
         /// Raises the flow 1 m3/h at a time and returns the first flow at which friction passes 0.1
         /// Pa/m or velocity reaches 8 m/s. This writes the pt field as a side effect.
         /// </summary>
-        public double GetEstimatedFlaw(double de)
+        public double GetEstimatedFlow(double de)
         {
             double Velo = 0;
             double PV = 0;
-            double ratio = 0;
+            double flow = 0;
 
             do
             {
-                ratio++;
-                Velo = GetVelo(de, 0, ratio);
+                flow++;
+                Velo = GetVelo(de, 0, flow);
                 PV = GetPV(Velo);
                 pt = GetRamda(de, Velo) / (de / 1000) * PV;
 
             } while (pt <= 0.1 && Velo < 8);//圧損が0.1Pa/mになるか、風速8を超えたところをゲート
-            return ratio;
+            return flow;
         }    
     }
 }
